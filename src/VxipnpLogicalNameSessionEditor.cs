@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Resources;
-using Agilent.TMToolkit.AssemblyLoaderUtils;
 using Agilent.TMFramework.InstrumentIO.Configuration;
 using Agilent.TMFramework.InternalUtils;
 using Ivi.ConfigServer.Interop;
