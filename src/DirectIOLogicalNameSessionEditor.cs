@@ -589,9 +589,9 @@ namespace Agilent.TMToolkit.Utils
         }
 
         /// <summary>
-        /// True only when both the session collection and the logical-name collection yield an
-        /// entry for the name. Any exception from either lookup counts as "not found", so a name
-        /// held by only one of the two collections is reported as absent.
+        /// True when the session collection or the logical-name collection yields an entry for
+        /// the name, because Accept gives the session the logical name's name. Any exception from
+        /// a lookup counts as "not found" in that collection.
         /// </summary>
         private bool NameExists(string name)
         {
@@ -599,11 +599,17 @@ namespace Agilent.TMToolkit.Utils
             try
             {
                 IviSession sessionMatchingName = m_configStore.Sessions[name];
-                IviLogicalName logicalNameMatchingName = m_configStore.LogicalNames[name];
             }
             catch
             {
-                configStoreContainsTargetName = false;
+                try
+                {
+                    IviLogicalName logicalNameMatchingName = m_configStore.LogicalNames[name];
+                }
+                catch
+                {
+                    configStoreContainsTargetName = false;
+                }
             }
             return configStoreContainsTargetName;
         }
