@@ -1,32 +1,9 @@
-using System;
-using Ivi.ConfigServer.Interop;
-
 namespace Agilent.TMFramework.InstrumentIO.Configuration
 {
 	/// <summary>
-	/// Reads and writes the data components of an IVI-C session. A session that has no such
-	/// component yet reads as the default: ID query and reset on.
+	/// Reads and writes the data components of an IVI-C session: ID query and reset.
 	/// </summary>
-	public class IviCSessionDriverTypeManager
+	public class IviCSessionDriverTypeManager : SessionDriverTypeManager
 	{
-		public static bool GetIdQueryDataComponentValue(IviSession session)
-		{
-			return SessionDataComponents.Find<IviBoolean>(session, "IdQuery")?.Value ?? true;
-		}
-
-		public static void SetIdQueryDataComponentValue(IviSession session, bool value)
-		{
-			SessionDataComponents.FindOrAdd<IviBoolean>(session, "IdQuery").Value = value;
-		}
-
-		public static bool GetResetDataComponentValue(IviSession session)
-		{
-			return SessionDataComponents.Find<IviBoolean>(session, "Reset")?.Value ?? true;
-		}
-
-		public static void SetResetDataComponentValue(IviSession session, bool value)
-		{
-			SessionDataComponents.FindOrAdd<IviBoolean>(session, "Reset").Value = value;
-		}
 	}
 }

@@ -61,7 +61,7 @@ namespace Ivi.ConfigServer.Interop
 		public IviCollection<IviLogicalName> LogicalNames { get; } = new IviCollection<IviLogicalName>();
 	}
 
-	public class IviHardwareAsset : IviNamedItem
+	public class IviHardwareAsset
 	{
 	}
 
