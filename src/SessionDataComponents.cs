@@ -9,16 +9,21 @@ namespace Agilent.TMFramework.InstrumentIO.Configuration
 	internal class SessionDataComponents
 	{
 		/// <summary>
-		/// Returns the session's data component of that name, or null when the session has none.
+		/// Returns the session's data component of that name, or null when the session has none. As in
+		/// the editors, a lookup that throws counts as "not found".
 		/// </summary>
 		internal static T Find<T>(IviSession session, string name) where T : IviDataComponent
 		{
-			foreach (IviDataComponent dataComponent in session.DataComponents)
+			IviDataComponent dataComponent;
+			try
 			{
-				if (dataComponent.Name == name)
-					return (T)dataComponent;
+				dataComponent = session.DataComponents[name];
 			}
-			return null;
+			catch
+			{
+				return null;
+			}
+			return (T)dataComponent;
 		}
 
 		/// <summary>

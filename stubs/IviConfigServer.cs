@@ -3,7 +3,6 @@
 // in memory and hold only the members that the editors, their driver type managers, the example
 // and the tests call.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace Ivi.ConfigServer.Interop
@@ -19,7 +18,7 @@ namespace Ivi.ConfigServer.Interop
 	/// <summary>
 	/// Items kept in the order they were added, found by name.
 	/// </summary>
-	public class IviCollection<T> : IEnumerable<T> where T : IviNamedItem
+	public class IviCollection<T> where T : IviNamedItem
 	{
 		private List<T> m_items = new List<T>();
 
@@ -42,16 +41,6 @@ namespace Ivi.ConfigServer.Interop
 				}
 				throw new ArgumentException(String.Format("No item named '{0}' in the collection", name), "name");
 			}
-		}
-
-		public IEnumerator<T> GetEnumerator()
-		{
-			return m_items.GetEnumerator();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
 		}
 	}
 
