@@ -103,7 +103,6 @@ namespace SessionEditorExample
 
 			if (m_creatingNew)
 			{
-				logicalName.Session = session;
 				m_configStore.Sessions.Add(session);
 				m_configStore.LogicalNames.Add(logicalName);
 			}

@@ -401,6 +401,7 @@ namespace Agilent.TMToolkit.Utils
             // The hardware asset must be attached before the session's data components are read
             // into the controls below.
             m_session.HardwareAsset = m_hardwareAsset;
+            m_logicalName.Session = m_session;
 
             // With a null or empty base, the name and description boxes keep whatever text they
             // already held.

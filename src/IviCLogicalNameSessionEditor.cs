@@ -627,6 +627,7 @@ namespace Agilent.TMToolkit.Utils
 			// keeps its own.
 			m_session = new IviDriverSession();
 			m_session.HardwareAsset = m_hardwareAsset;
+			m_logicalName.Session = m_session as IviSession;
 
 			// With no default base, the name and description boxes keep their designer text.
 			if ((defaultValueBase != null) && (defaultValueBase != String.Empty))

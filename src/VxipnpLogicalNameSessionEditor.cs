@@ -368,6 +368,7 @@ namespace Agilent.TMToolkit.Utils
 			m_logicalName = new IviLogicalNameClass();
 			m_session = new IviSessionClass();
 			m_session.HardwareAsset = m_hardwareAsset;
+			m_logicalName.Session = m_session;
 
 			// A null or empty base leaves the name and description boxes unchanged.
 			if (defaultValueBase != null && defaultValueBase != "")

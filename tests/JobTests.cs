@@ -52,6 +52,7 @@ namespace Agilent.TMToolkit.Utils.Tests
 			Assert.Equal("Base", session.Name);
 			Assert.Equal("Bench supply", session.Description);
 			Assert.Same(m_hardwareAsset, session.HardwareAsset);
+			Assert.Same(session, logicalName.Session);
 			Assert.Equal(5000, DirectIoSessionDriverTypeManager.GetTimeoutDataComponentValue(session));
 			Assert.Equal(150, DirectIoSessionDriverTypeManager.GetOpenTimeoutDataComponentValue(session));
 			Assert.True(DirectIoSessionDriverTypeManager.GetLockedDataComponentValue(session));
@@ -139,6 +140,7 @@ namespace Agilent.TMToolkit.Utils.Tests
 			Assert.Equal("Counter", session.Name);
 			Assert.Equal(logicalName.Description, session.Description);
 			Assert.Same(m_hardwareAsset, session.HardwareAsset);
+			Assert.Same(session, logicalName.Session);
 			Assert.Equal(EditorKind.Prefix, VxipnpSessionDriverTypeManager.GetPrefixDataComponentValue(session));
 			Assert.True(VxipnpSessionDriverTypeManager.GetIdQueryDataComponentValue(session));
 			Assert.False(VxipnpSessionDriverTypeManager.GetResetDataComponentValue(session));
@@ -206,6 +208,7 @@ namespace Agilent.TMToolkit.Utils.Tests
 			Assert.Equal("Base", session.Name);
 			Assert.Equal(logicalName.Description, session.Description);
 			Assert.Same(m_hardwareAsset, session.HardwareAsset);
+			Assert.Same(session, logicalName.Session);
 			Assert.Equal("Trace=1", driverSession.DriverSetup);
 			Assert.False(driverSession.Cache);
 			Assert.True(driverSession.InterchangeCheck);
