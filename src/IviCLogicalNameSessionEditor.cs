@@ -680,7 +680,7 @@ namespace Agilent.TMToolkit.Utils
 				string message = string.Format(ResMgr.GetString("LogicalNameHasNoSession"), m_logicalName.Name);
 				throw new IviInvalidItemException(message);
 			}
-			IviSoftwareModule mdl = m_session.SoftwareModule as IviSoftwareModule;
+			IviSoftwareModule mdl = m_session.SoftwareModule;
 			if (mdl == null)
 			{
 				string message = string.Format(ResMgr.GetString("SessionHasNoSoftwareModule"), m_logicalName.Name);
