@@ -767,8 +767,7 @@ namespace Agilent.TMToolkit.Utils
 			{
 				// Uniqueness is checked against the store only. A name entered but not yet
 				// accepted is not seen.
-				bool nameExists = NameExists(name);
-				if (nameExists)
+				if (NameExists(name))
 				{
 					// If we are editing an existing logical name, then the name might exist, but it's
 					// the name of the one we are editing, in that case, we let it through
@@ -876,11 +875,8 @@ namespace Agilent.TMToolkit.Utils
 
 			// ID query and reset are read and written through IviCSessionDriverTypeManager, not as
 			// properties of the session.
-			bool idQueryValue = IviCSessionDriverTypeManager.GetIdQueryDataComponentValue(m_session as IviSession);
-			m_idQueryCheckBox.Checked = idQueryValue;
-
-			bool resetValue = IviCSessionDriverTypeManager.GetResetDataComponentValue(m_session as IviSession);
-			m_resetCheckBox.Checked = resetValue;
+			m_idQueryCheckBox.Checked = IviCSessionDriverTypeManager.GetIdQueryDataComponentValue(m_session as IviSession);
+			m_resetCheckBox.Checked = IviCSessionDriverTypeManager.GetResetDataComponentValue(m_session as IviSession);
 		}
 
 		private void CopyControlValuesToIviDriverSession()
@@ -892,11 +888,8 @@ namespace Agilent.TMToolkit.Utils
 			m_session.RangeCheck = m_rangeCheckCheckBox.Checked;
 			m_session.RecordCoercions = m_recordCoercionsCheckBox.Checked;
 			m_session.Simulate = m_simulateCheckBox.Checked;
-			bool idQueryValue = m_idQueryCheckBox.Checked;
-			IviCSessionDriverTypeManager.SetIdQueryDataComponentValue(m_session as IviSession, idQueryValue);
-
-			bool resetValue = m_resetCheckBox.Checked;
-			IviCSessionDriverTypeManager.SetResetDataComponentValue(m_session as IviSession, resetValue);
+			IviCSessionDriverTypeManager.SetIdQueryDataComponentValue(m_session as IviSession, m_idQueryCheckBox.Checked);
+			IviCSessionDriverTypeManager.SetResetDataComponentValue(m_session as IviSession, m_resetCheckBox.Checked);
 		}
 	}
 }

@@ -583,39 +583,25 @@ namespace Agilent.TMToolkit.Utils
 		// ==========================================================
 		private void CopyControlValuesToDataComponents()
 		{
-			bool b;
-			string s;
-
 			// Get the idquery value from the named control and update
 			// the session idquery value.
-			b = m_idQueryCheckBox.Checked;
-			VxipnpSessionDriverTypeManager.SetIdQueryDataComponentValue(m_session, b);
+			VxipnpSessionDriverTypeManager.SetIdQueryDataComponentValue(m_session, m_idQueryCheckBox.Checked);
 
 			// Get the reset value from the named control and update
 			// the session reset value.
-			b = m_resetCheckBox.Checked;			
-			VxipnpSessionDriverTypeManager.SetResetDataComponentValue(m_session, b);
+			VxipnpSessionDriverTypeManager.SetResetDataComponentValue(m_session, m_resetCheckBox.Checked);
 
 			// Get the prefix value from the named control and update
 			// the session prefix value.
-			s = m_prefixTextBox.Text;
-			VxipnpSessionDriverTypeManager.SetPrefixDataComponentValue(m_session, s);
+			VxipnpSessionDriverTypeManager.SetPrefixDataComponentValue(m_session, m_prefixTextBox.Text);
 		}
 
 		// ==========================================================
 		private void CopyDataComponentValuesToControls()
 		{
-			bool b;
-			string s;
-
-			b = VxipnpSessionDriverTypeManager.GetIdQueryDataComponentValue(m_session);
-			m_idQueryCheckBox.Checked = b;
-
-			b = VxipnpSessionDriverTypeManager.GetResetDataComponentValue(m_session);
-			m_resetCheckBox.Checked = b;
-
-			s = VxipnpSessionDriverTypeManager.GetPrefixDataComponentValue(m_session);
-			m_prefixTextBox.Text = s;
+			m_idQueryCheckBox.Checked = VxipnpSessionDriverTypeManager.GetIdQueryDataComponentValue(m_session);
+			m_resetCheckBox.Checked = VxipnpSessionDriverTypeManager.GetResetDataComponentValue(m_session);
+			m_prefixTextBox.Text = VxipnpSessionDriverTypeManager.GetPrefixDataComponentValue(m_session);
 		}
 		#endregion
 
